@@ -23,6 +23,10 @@ namespace UnityEngine
 	}
 }
 
-namespace UnityEngine.UI { }
+namespace UnityEngine.UI
+{
+}
 
-namespace UnityEngine.Rendering { }
+namespace UnityEngine.Rendering
+{
+}
